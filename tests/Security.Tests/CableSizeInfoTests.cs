@@ -55,6 +55,20 @@ namespace Security.Tests
         }
 
         [Fact]
+        public void SetCableSizeUsableSetsUsableWhenTheTypeAlreadyHoldsTheValue()
+        {
+            var size = CreateSize("3x1.5");
+            var cableType = CableType.Create(_document);
+            var info = new CableSizeInfo(cableType, size);
+
+            cableType.SetCableSizeUsable(size.Id, true);
+            info.SetCableSizeUsable(true);
+
+            Assert.True(info.Usable);
+            Assert.True(cableType.IsCableSizeUsable(size.Id));
+        }
+
+        [Fact]
         public void InfosOfTheSameSizeAreEqualWhateverTheirUsability()
         {
             CreateSize("3x1.5");

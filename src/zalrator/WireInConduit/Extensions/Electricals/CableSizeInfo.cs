@@ -33,13 +33,12 @@ namespace zalrator.WireInConduit.Extensions.Electricals
         public void SetCableSizeUsable(bool usable) {
 
             // This checks the model, not the cached Usable flag. When the values already match,
-            // nothing is written and Usable is not refreshed, so call UpdateInfo if it may be
-            // stale.
+            // nothing is written, but Usable is set to the value asked for either way.
             if (CableType.IsCableSizeUsable(CableSize.Id) != usable)
             { 
                 CableType.SetCableSizeUsable(CableSize.Id, usable);
-                Usable = usable;
             }
+            Usable = usable;
         }
 
         /// <summary>
